@@ -37,6 +37,14 @@ public class Biz_Accessor : BaseShadow
     {
     }
 
+    /// <summary>
+    ///Creates a new Biz and binds this accessor to it
+    ///</summary>
+    public Biz_Accessor() : 
+            this(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType))
+    {
+    }
+
     # endregion
 
     # region Properties
