@@ -59,7 +59,7 @@ namespace TestProject1
             Biz target = new Biz();
             // The Type check must come first: && short-circuits, so text values such as "b2c5"
             // never reach Convert.ToInt32, which would throw FormatException on them.
-            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT.Cast<EntityForUnitTest>() where p.Type == UnitTestValueType.Integer && Convert.ToInt32(p.ContentValue) <= 1000 select p;
+            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT where p.Type == UnitTestValueType.Integer && Convert.ToInt32(p.ContentValue) <= 1000 select p;
             foreach (EntityForUnitTest efut in LEFUT2)
             {
                 int i = Convert.ToInt32(efut.ContentValue);
@@ -77,7 +77,7 @@ namespace TestProject1
             Biz target = new Biz();
             // Covers 1001..999999. The largest sample is 999999, so i + 1 stays well inside int
             // range.
-            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT.Cast<EntityForUnitTest>() where p.Type == UnitTestValueType.Integer && Convert.ToInt32(p.ContentValue) > 1000 select p;
+            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT where p.Type == UnitTestValueType.Integer && Convert.ToInt32(p.ContentValue) > 1000 select p;
             foreach (EntityForUnitTest efut in LEFUT2)
             {
                 int i = Convert.ToInt32(efut.ContentValue);
@@ -114,7 +114,7 @@ namespace TestProject1
         public void TestStrATest()
         {
             Biz target = new Biz();
-            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT.Cast<EntityForUnitTest>() where p.Type == UnitTestValueType.String select p;
+            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT where p.Type == UnitTestValueType.String select p;
             foreach (EntityForUnitTest efut in LEFUT2)
             {
                 string s = efut.ContentValue;
@@ -133,7 +133,7 @@ namespace TestProject1
         public void TestStrBTest()
         {
             Biz_Accessor target = new Biz_Accessor();
-            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT.Cast<EntityForUnitTest>() where p.Type == UnitTestValueType.String select p;
+            IEnumerable<EntityForUnitTest> LEFUT2 = from p in LEFUT where p.Type == UnitTestValueType.String select p;
             // Every parallel iteration shares the one target instance. A failed assertion inside
             // the loop reaches the test as an AggregateException.
             Parallel.ForEach(LEFUT2, (efut) =>
