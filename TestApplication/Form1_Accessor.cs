@@ -51,8 +51,7 @@ public class Form1_Accessor : BaseShadow
         get
         {
             // The cast throws if the form's member no longer holds an IContainer.
-            IContainer value = ((IContainer)(m_privateObject.GetFieldOrProperty("components")));
-            return value;
+            return ((IContainer)(m_privateObject.GetFieldOrProperty("components")));
         }
         set
         {

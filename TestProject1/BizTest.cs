@@ -99,7 +99,6 @@ namespace TestProject1
             // this test runs.
             Biz_Accessor target = new Biz_Accessor();
             string str = "abc";
-            string expected = string.Empty;
             string actual;
             actual = target.TestStr(str);
             // AreSame checks reference identity, so TestStr must return the same string instance
