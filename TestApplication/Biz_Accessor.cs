@@ -76,7 +76,6 @@ public class Biz_Accessor : BaseShadow
     [ShadowingAttribute("TestStrA@1")]
     public string TestStrA(string strA)
     {
-        // Arrange
         Type[] argumentTypes = new Type[1];
         object[] argumentValues = new object[1];
         // The declared parameter type, not the runtime type of strA, picks the overload, so a null
@@ -84,7 +83,6 @@ public class Biz_Accessor : BaseShadow
         argumentTypes[0] = typeof(string);
         argumentValues[0] = strA;
 
-        // Act, Assert
         return ((string)(m_privateObject.Invoke("TestStrA", argumentTypes, argumentValues)));
     }
 
@@ -94,7 +92,6 @@ public class Biz_Accessor : BaseShadow
     [ShadowingAttribute("TesIntB@1")]
     public int TesIntB(int i)
     {
-        // Arrange
         Type[] argumentTypes = new Type[1];
         object[] argumentValues = new object[1];
         // The int is boxed into the argument array, and the result is unboxed by the cast on
@@ -102,7 +99,6 @@ public class Biz_Accessor : BaseShadow
         argumentTypes[0] = typeof(int);
         argumentValues[0] = i;
 
-        // Act, Assert
         return ((int)(m_privateObject.Invoke("TesIntB", argumentTypes, argumentValues)));
     }
 
@@ -112,7 +108,6 @@ public class Biz_Accessor : BaseShadow
     [ShadowingAttribute("TestStrB@1")]
     public string TestStrB(string strB)
     {
-        // Arrange
         Type[] argumentTypes = new Type[1];
         object[] argumentValues = new object[1];
         // Same pattern as TestStrA: the parameter type is given explicitly so a null argument
@@ -120,7 +115,6 @@ public class Biz_Accessor : BaseShadow
         argumentTypes[0] = typeof(string);
         argumentValues[0] = strB;
 
-        // Act, Assert
         return ((string)(m_privateObject.Invoke("TestStrB", argumentTypes, argumentValues)));
     }
 
@@ -130,7 +124,6 @@ public class Biz_Accessor : BaseShadow
     [ShadowingAttribute("TestStr@1")]
     public string TestStr(string str)
     {
-        // Arrange
         Type[] argumentTypes = new Type[1];
         object[] argumentValues = new object[1];
         // Only a single-string overload of TestStr is matched, as the "TestStr@1" signature
@@ -138,7 +131,6 @@ public class Biz_Accessor : BaseShadow
         argumentTypes[0] = typeof(string);
         argumentValues[0] = str;
 
-        // Act, Assert
         return ((string)(m_privateObject.Invoke("TestStr", argumentTypes, argumentValues)));
     }
 

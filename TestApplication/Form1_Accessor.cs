@@ -87,7 +87,6 @@ public class Form1_Accessor : BaseShadow
     [ShadowingAttribute("Dispose@1")]
     public new void Dispose(bool disposing)
     {
-        // Arrange
         Type[] argumentTypes = new Type[1];
         object[] argumentValues = new object[1];
         // The explicit bool parameter type selects the Dispose(bool) overload rather than the
@@ -95,7 +94,6 @@ public class Form1_Accessor : BaseShadow
         argumentTypes[0] = typeof(bool);
         argumentValues[0] = disposing;
 
-        // Act, Assert
         m_privateObject.Invoke("Dispose", argumentTypes, argumentValues);
     }
 
@@ -105,11 +103,9 @@ public class Form1_Accessor : BaseShadow
     [ShadowingAttribute("InitializeComponent@0")]
     public void InitializeComponent()
     {
-        // Arrange
         Type[] argumentTypes = new Type[0];
         object[] argumentValues = new object[0];
 
-        // Act, Assert
         m_privateObject.Invoke("InitializeComponent", argumentTypes, argumentValues);
     }
 

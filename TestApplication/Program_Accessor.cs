@@ -70,13 +70,11 @@ public class Program_Accessor : BaseShadow
     [ShadowingAttribute("Main@0")]
     public static void Main()
     {
-        // Arrange
         Type[] argumentTypes = new Type[0];
         // Empty type and value arrays select the Main overload that takes no parameters, matching
         // the "Main@0" signature.
         object[] argumentValues = new object[0];
 
-        // Act, Assert
         m_privateType.InvokeStatic("Main", argumentTypes, argumentValues);
     }
 
